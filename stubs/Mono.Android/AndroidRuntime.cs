@@ -60,6 +60,7 @@ namespace Android.Runtime {
 		public JValue (int value) { j = value; }
 		public JValue (long value) { j = value; }
 		public JValue (IntPtr value) { j = (long) value; }
+		public JValue (IJavaObject? value) { j = (long) (value?.Handle ?? IntPtr.Zero); }
 	}
 
 	public static class JNINativeWrapper {

@@ -15,8 +15,8 @@ public class NotifyingRunnable : global::Java.Lang.Object, global::Java.Lang.IRu
 	}
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "CA1968", Justification = "This override is intentional. By removing it, we change the behavior of the original override.")]
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		get {
 			return _members;
@@ -24,15 +24,15 @@ public class NotifyingRunnable : global::Java.Lang.Object, global::Java.Lang.IRu
 	}
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "CA1968", Justification = "This override is intentional. By removing it, we change the behavior of the original override.")]
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	protected override IntPtr ThresholdClass {
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		get { return _members.JniPeerType.PeerReference.Handle; }
 	}
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "CA1968", Justification = "This override is intentional. By removing it, we change the behavior of the original override.")]
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	protected override global::System.Type ThresholdType {
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		get { return _members.ManagedPeerType; }
 	}

@@ -72,7 +72,7 @@ namespace Com.Telmeria.Lifecycle {
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
-		public static global::Com.Telmeria.Lifecycle.HSAppLifeCycleController? Instance {
+		public static unsafe global::Com.Telmeria.Lifecycle.HSAppLifeCycleController? Instance {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.telmeria.lifecycle']/class[@name='HSAppLifeCycleController']/method[@name='getInstance' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInstance", "()Lcom/telmeria/lifecycle/HSAppLifeCycleController;", "")]
 			get {

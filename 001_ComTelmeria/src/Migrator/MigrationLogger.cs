@@ -199,7 +199,7 @@ namespace Com.Telmeria.Migrator
 				__args [1] = new JniArgumentValue (native_message);
 				// The throwable is passed by its existing handle, so no local reference is made
 				// and none needs deleting. KeepAlive below keeps it valid for the call.
-				__args [2] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [2] = new JniArgumentValue ((e == null) ? IntPtr.Zero : e.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("e.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_tag);

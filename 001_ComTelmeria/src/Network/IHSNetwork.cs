@@ -11,12 +11,12 @@ namespace Com.Telmeria.Network {
 	/// <java-name>
 	/// com/telmeria/network/HSNetwork
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/telmeria/network/HSNetwork", DoNotGenerateAcw=true)]
-	public partial interface IHSNetwork : global::Java.Interop.IJavaObject, global::Java.Interop.IJavaPeerable {
+	[global::Android.Runtime.Register ("com/telmeria/network/HSNetwork", "", "Com.Telmeria.Network.IHSNetworkInvoker")]
+	public partial interface IHSNetwork : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <java-name>
 		/// makeRequest
 		/// </java-name>
-		[global::Android.Runtime.Register ("makeRequest", "(Lcom/telmeria/network/HSRequestData;)Lcom/telmeria/network/HSResponse;", "GetMakeRequest_Lcom_telmeria_network_HSRequestData_Handler:Com.Telmeria.Network.IHSNetworkInvoker, DraneRia.Android")]
+		[global::Android.Runtime.Register ("makeRequest", "(Lcom/telmeria/network/HSRequestData;)Lcom/telmeria/network/HSResponse;", "GetMakeRequest_Lcom_telmeria_network_HSRequestData_Handler:Com.Telmeria.Network.IHSNetworkInvoker, TelmeriaSDKx.Android")]
 		global::Com.Telmeria.Network.HSResponse? MakeRequest (global::Com.Telmeria.Network.HSRequestData? p0);
 	}
 

@@ -2,24 +2,12 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Android.Webkit;
 using Com.Telmeria;
-using Com.Telmeria.Activities;
-using Com.Telmeria.Adapters;
 using Com.Telmeria.Cache;
-using Com.Telmeria.Constants;
-using Com.Telmeria.Domain.Models;
-using Com.Telmeria.EmojiPicker;
-using Com.Telmeria.Exceptions;
-using Com.Telmeria.Faq;
 using Com.Telmeria.Network;
-using Com.Telmeria.Network.Retrofit2;
-using Com.Telmeria.Rendering;
 using Com.Telmeria.Storage;
 using Com.Telmeria.Util;
-using Com.Squareup.Picasso;
 using Java.Interop;
 
 namespace Com.Telmeria.Util

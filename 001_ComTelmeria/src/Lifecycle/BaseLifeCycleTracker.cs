@@ -1,0 +1,41 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Telmeria.Lifecycle {
+
+	[global::Android.Runtime.Register ("com/telmeria/lifecycle/BaseLifeCycleTracker", DoNotGenerateAcw=true)]
+	public abstract class BaseLifeCycleTracker : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/telmeria/lifecycle/BaseLifeCycleTracker", typeof (BaseLifeCycleTracker));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected BaseLifeCycleTracker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public abstract void OnManualAppBackgroundAPI ();
+
+		public abstract void OnManualAppForegroundAPI ();
+	}
+}
