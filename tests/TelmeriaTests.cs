@@ -100,6 +100,34 @@ public class TelmeriaTests {
 		Assert.All (JavaVM.Calls, c => Assert.Equal (Sdk, c.Class));
 	}
 
+	class AppTracker : Com.Telmeria.Lifecycle.ManualAppLifeCycleTracker {
+		public int Foregrounds;
+		public AppTracker (Com.Telmeria.Lifecycle.HSAppLifeCycleEventsHandler handler) : base (handler) { }
+		public override void OnManualAppForegroundAPI () => Foregrounds++;
+	}
+
+	[Fact]
+	public void T6_LifecycleComponents ()
+	{
+		const string controller = "com/telmeria/lifecycle/HSAppLifeCycleController";
+		JavaVM.Answer (controller, "getInstance.()Lcom/telmeria/lifecycle/HSAppLifeCycleController;", _ => JavaVM.NewObject (controller));
+		var app = new Application ();
+		var handler = new Com.Telmeria.Lifecycle.HSAppLifeCycleEventsHandler ();
+		var instance = Com.Telmeria.Lifecycle.HSAppLifeCycleController.Instance!;
+		instance.Init (app, true, handler);
+		instance.OnManualAppBackgroundAPI ();
+		handler.OnAppBackground ();
+		var tracker = new AppTracker (handler);
+		tracker.OnManualAppBackgroundAPI ();
+		JavaVM.Call (tracker, "onManualAppForegroundAPI", "()V");
+
+		Assert.Equal (new object? [] { app, true, handler }, Last ("init.(Landroid/app/Application;ZLcom/telmeria/lifecycle/HSAppLifeCycleEventsHandler;)V").Args);
+		Assert.Equal ("com/telmeria/lifecycle/HSAppLifeCycleEventsHandler", Last ("onAppBackground.()V").Class);
+		Assert.Same (handler, JavaVM.Calls.Single (c => c.Class == "com/telmeria/lifecycle/ManualAppLifeCycleTracker" && c.Member.StartsWith ("<init>")).Args [0]);
+		Assert.Equal (2, JavaVM.Calls.Count (c => c.Member == "onManualAppBackgroundAPI.()V"));
+		Assert.Equal (1, tracker.Foregrounds);
+	}
+
 	class AppListener : JObject, ITelmeriaEventsListener {
 		public readonly List<string> Seen = new ();
 		public TelmeriaAuthenticationFailureReason? Reason;
