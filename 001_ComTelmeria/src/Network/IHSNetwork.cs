@@ -84,7 +84,7 @@ namespace Com.Telmeria.Network {
 #pragma warning disable 0169
 		/// <summary>
 		/// The Register connector on IHSNetwork.MakeRequest names this method, this type and the
-		/// DraneRia.Android assembly as text. Renaming any of them breaks Java calls into managed
+		/// TelmeriaSDKx.Android assembly as text. Renaming any of them breaks Java calls into managed
 		/// implementations.
 		/// </summary>
 		static Delegate GetMakeRequest_Lcom_telmeria_network_HSRequestData_Handler ()
