@@ -188,6 +188,12 @@ public class ComponentTests {
 		public void OnNotificationReceived () => Received++;
 	}
 
+	class AppTokens : HSPushTokenManager {
+		public AppTokens () : base (null, null, null, null, null, null) { }
+		public object? []? Registered;
+		public override void RegisterPushTokenWithBackend (string? token, IDictionary<string, string>? body, Com.Telmeria.Util.IValueListener? valueListener) => Registered = new object? [] { token, body, valueListener };
+	}
+
 	[Fact]
 	public void T14_NotificationsAndPushTokens ()
 	{
@@ -211,6 +217,13 @@ public class ComponentTests {
 		tokens.RegisterPushTokenWithBackend ("tok", new Dictionary<string, string> { ["a"] = "b" }, null);
 		tokens.SavePushToken ("tok");
 		Assert.Equal (new object? [] { "tok", new Dictionary<string, object?> { ["a"] = "b" }, null }, JavaVM.Calls.Single (c => c.Member.StartsWith ("registerPushTokenWithBackend")).Args);
+
+		var appTokens = new AppTokens ();
+		var listener = JavaVM.NewObject ("com/telmeria/util/ValueListener");
+		JavaVM.Call (appTokens, "registerPushTokenWithBackend", "(Ljava/lang/String;Ljava/util/Map;Lcom/telmeria/util/ValueListener;)V", "tok", new Dictionary<string, object?> { ["a"] = "b" }, listener);
+		Assert.Equal ("tok", appTokens.Registered! [0]);
+		Assert.Equal (new Dictionary<string, string> { ["a"] = "b" }, appTokens.Registered [1]);
+		Assert.Equal (listener.ToString (), appTokens.Registered [2]!.ToString ());
 	}
 
 	class AppUi : JObject, IHSWebchatToUiCallback {

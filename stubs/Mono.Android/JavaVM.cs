@@ -44,7 +44,11 @@ namespace StandIn {
 			var self = receiver as JavaObject ?? Vm.Get (((IJavaObject) receiver).Handle)!;
 			var types = Vm.ParameterTypes (signature);
 			var jargs = types.Select ((t, i) => Vm.FromNet (args [i], t)).ToArray ();
-			return Vm.ToNet (Vm.Invoke (self.ClassName, self, name, signature, jargs, true));
+			// What an app's subclass does not override runs in its nearest bound base class.
+			var bound = Vm.IsSdk (self.ClassName) ? null : self.Peer?.GetType ();
+			while (bound != null && Vm.IsManagedClass (bound))
+				bound = bound.BaseType;
+			return Vm.ToNet (Vm.Invoke (bound == null ? self.ClassName : Vm.AcwName (bound), self, name, signature, jargs, true));
 		}
 
 		/// <summary>A plain Java object of a class that only the SDK creates.</summary>
