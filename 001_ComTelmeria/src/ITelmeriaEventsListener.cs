@@ -98,9 +98,12 @@ namespace Com.Telmeria {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_onEventOccurred_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onEventOccurred_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onUserAuthenticationFailure_Lcom_telmeria_TelmeriaAuthenticationFailureReason_;

@@ -95,8 +95,11 @@ namespace Com.Telmeria.Chat {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (Handle, id_onUiConfigChange_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onUiConfigChange_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_onUserAuthenticationFailure;
@@ -224,8 +227,11 @@ namespace Com.Telmeria.Chat {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (Handle, id_requestConversationMetadata_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_requestConversationMetadata_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setHelpcenterData;
