@@ -14,7 +14,7 @@ using StandIn;
 using Xunit;
 using JObject = Java.Lang.Object;
 
-/// Jobs T9–T15: storage, configuration, logging, network, polling, notifications, webchat bridge.
+/// Storage, configuration, logging, network, polling, notifications, webchat bridge.
 public class ComponentTests {
 	public ComponentTests () => JavaVM.Reset ();
 
@@ -28,7 +28,7 @@ public class ComponentTests {
 	}
 
 	[Fact]
-	public void T9_PersistentStorage ()
+	public void PersistentStorage ()
 	{
 		const string store = "com/telmeria/storage/SharedPreferencesStore", persistent = "com/telmeria/storage/HSPersistentStorage";
 		var app = new Application ();
@@ -58,7 +58,7 @@ public class ComponentTests {
 	}
 
 	[Fact]
-	public void T10_Configuration ()
+	public void Configuration ()
 	{
 		const string cls = "com/telmeria/config/HSConfigManager";
 		var storage = Sdk<HSPersistentStorage> ("com/telmeria/storage/HSPersistentStorage");
@@ -77,7 +77,7 @@ public class ComponentTests {
 	}
 
 	[Fact]
-	public void T11_Logging ()
+	public void Logging ()
 	{
 		var logger = new InternalTelmeriaLogger (true, false);
 		Assert.Equal (new object? [] { true, false }, JavaVM.Calls [0].Args);
@@ -97,7 +97,7 @@ public class ComponentTests {
 	}
 
 	[Fact]
-	public void T11_LoggerLevelMapsThroughTypeRegistrations ()
+	public void LoggerLevelMapsThroughTypeRegistrations ()
 	{
 		var collector = new LogCollector (null, null, 0);
 		var level = JavaVM.NewObject ("com/telmeria/log/ILogger$LEVEL");
@@ -123,7 +123,7 @@ public class ComponentTests {
 	}
 
 	[Fact]
-	public void T12_NetworkRequests ()
+	public void NetworkRequests ()
 	{
 		var request = new HSRequestData (new Dictionary<string, string> { ["h"] = "1" }, new Dictionary<string, string> { ["b"] = "2" });
 		Assert.Equal ("1", request.Headers! ["h"]);
@@ -164,7 +164,7 @@ public class ComponentTests {
 	}
 
 	[Fact]
-	public void T13_ConversationPolling ()
+	public void ConversationPolling ()
 	{
 		var backoff = new ExponentialBackoff (1000, 60000);
 		var users = Sdk<UserManager> ("com/telmeria/user/UserManager");
@@ -195,7 +195,7 @@ public class ComponentTests {
 	}
 
 	[Fact]
-	public void T14_NotificationsAndPushTokens ()
+	public void NotificationsAndPushTokens ()
 	{
 		var manager = new HSNotificationManager (new Application (), null, null, Sdk<HSThreadingService> ("com/telmeria/concurrency/HSThreadingService"));
 		ICoreNotificationManager core = manager;
@@ -239,7 +239,7 @@ public class ComponentTests {
 	}
 
 	[Fact]
-	public void T15_WebchatBridge ()
+	public void WebchatBridge ()
 	{
 		var threads = Sdk<HSThreadingService> ("com/telmeria/concurrency/HSThreadingService");
 		var proxy = new HSEventProxy (threads);

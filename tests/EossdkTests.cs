@@ -12,7 +12,7 @@ public class EossdkTests {
 	public EossdkTests () => JavaVM.Reset ();
 
 	[Fact]
-	public void E1_StaticsReachTheSdkAndReturnItsAnswers ()
+	public void StaticsReachTheSdkAndReturnItsAnswers ()
 	{
 		JavaVM.Answer (SdkClass, "Keychain_WriteValue.(Ljava/lang/String;Ljava/lang/String;)Z", c => c.Args [0] is "token" && c.Args [1] is "abc");
 		JavaVM.Answer (SdkClass, "Keychain_ReadValue.(Ljava/lang/String;)Ljava/lang/String;", c => "value of " + c.Args [0]);
@@ -42,7 +42,7 @@ public class EossdkTests {
 	}
 
 	[Fact]
-	public void E2_AuthReachesJavaAndJavaReachesTheOverride ()
+	public void AuthReachesJavaAndJavaReachesTheOverride ()
 	{
 		var activity = new AppAuthActivity ();
 		JavaVM.Call (activity, "auth", "(Ljava/lang/String;)V", "code-123");

@@ -12,7 +12,7 @@ public class TelmeriaTests {
 	static JavaCall Last (string member) => JavaVM.Calls.Last (c => c.Member == member);
 
 	[Fact]
-	public void T1_InstallAndVersion ()
+	public void InstallAndVersion ()
 	{
 		JavaVM.Answer (Sdk, "getSDKVersion.()Ljava/lang/String;", _ => "10.2.0");
 		var app = new Application ();
@@ -29,7 +29,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T2_LoginAndLogout ()
+	public void LoginAndLogout ()
 	{
 		JavaVM.Answer (Sdk, "login.(Ljava/util/Map;)Z", c => ((Dictionary<string, object?>) c.Args [0]!) ["userId"] is "u1");
 		Assert.True (Telmeria.Login (new Dictionary<string, string> { ["userId"] = "u1", ["userEmail"] = "u1@example.org" }));
@@ -47,7 +47,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T3_SupportScreens ()
+	public void SupportScreens ()
 	{
 		var activity = new Activity ();
 		var config = new Dictionary<string, JObject> { ["tags"] = new JObject () };
@@ -65,7 +65,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T4_PushAndUnreadCount ()
+	public void PushAndUnreadCount ()
 	{
 		Telmeria.RegisterPushToken ("token-1");
 		Telmeria.HandlePush (new Dictionary<string, string> { ["origin"] = "telmeria", ["issue_id"] = "42" });
@@ -77,7 +77,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T5_BreadcrumbsTrailAndLanguage ()
+	public void BreadcrumbsTrailAndLanguage ()
 	{
 		Telmeria.LeaveBreadCrumb ("opened cart");
 		Telmeria.ClearBreadCrumbs ();
@@ -91,7 +91,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T6_AppLifecycle ()
+	public void AppLifecycle ()
 	{
 		Telmeria.OnAppForeground ();
 		Telmeria.OnAppBackground ();
@@ -107,7 +107,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T6_LifecycleComponents ()
+	public void LifecycleComponents ()
 	{
 		const string controller = "com/telmeria/lifecycle/HSAppLifeCycleController";
 		JavaVM.Answer (controller, "getInstance.()Lcom/telmeria/lifecycle/HSAppLifeCycleController;", _ => JavaVM.NewObject (controller));
@@ -137,7 +137,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T7_SdkEventsReachTheAppListener ()
+	public void SdkEventsReachTheAppListener ()
 	{
 		var listener = new AppListener ();
 		Telmeria.SetTelmeriaEventsListener (listener);
@@ -151,7 +151,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T7_TelmeriaInstanceEvents ()
+	public void TelmeriaInstanceEvents ()
 	{
 		const string set = "setTelmeriaEventsListener.(Lcom/telmeria/TelmeriaEventsListener;)V";
 		var telmeria = new Telmeria ();
@@ -179,7 +179,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T7_FailureReasonConstants ()
+	public void FailureReasonConstants ()
 	{
 		var all = TelmeriaAuthenticationFailureReason.Values ();
 		Assert.Equal (new [] { "REASON_AUTH_TOKEN_NOT_PROVIDED", "REASON_INVALID_AUTH_TOKEN", "UNKNOWN" }, all.Select (r => r.Name ()));
@@ -194,7 +194,7 @@ public class TelmeriaTests {
 	}
 
 	[Fact]
-	public void T8_ProactiveOutreach ()
+	public void ProactiveOutreach ()
 	{
 		Telmeria.HandleProactiveLink ("https://support.example.org/proactive/1");
 		var collector = new AppCollector ();

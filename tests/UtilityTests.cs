@@ -12,14 +12,14 @@ using StandIn;
 using Xunit;
 using JObject = Java.Lang.Object;
 
-/// Jobs T16–T22: resource cache, analytics, migration, utilities, connectivity, plugin bridge, device.
+/// Resource cache, analytics, migration, utilities, connectivity, plugin bridge, device.
 public class UtilityTests {
 	public UtilityTests () => JavaVM.Reset ();
 
 	static T Sdk<T> (string cls) where T : class, Android.Runtime.IJavaObject => JavaVM.NewObject<T> (cls);
 
 	[Fact]
-	public void T16_ResourceCache ()
+	public void ResourceCache ()
 	{
 		const string manager = "com/telmeria/cache/TelmeriaResourceCacheManager";
 		var strategy = new ChatResourceEvictStrategy ();
@@ -54,7 +54,7 @@ public class UtilityTests {
 	}
 
 	[Fact]
-	public void T17_Analytics ()
+	public void Analytics ()
 	{
 		var storage = Sdk<HSPersistentStorage> ("com/telmeria/storage/HSPersistentStorage");
 		var device = Sdk<IDevice> ("com/telmeria/platform/Device");
@@ -71,7 +71,7 @@ public class UtilityTests {
 	}
 
 	[Fact]
-	public void T18_Migration ()
+	public void Migration ()
 	{
 		var app = new Application ();
 		new MigrationFailureLogProvider (app, null, null, null, null).SendMigrationFailureLogs ();
@@ -87,7 +87,7 @@ public class UtilityTests {
 	}
 
 	[Fact]
-	public void T19_Utilities ()
+	public void Utilities ()
 	{
 		JavaVM.Answer ("com/telmeria/util/JsonUtils", "toMap.(Lorg/json/JSONObject;)Ljava/util/HashMap;", c => new Dictionary<string, object?> { ["a"] = 1 });
 		JavaVM.Answer ("com/telmeria/util/JsonUtils", "isValidJsonString.(Ljava/lang/String;)Z", c => c.Args [0] is "{}");
@@ -120,7 +120,7 @@ public class UtilityTests {
 	}
 
 	[Fact]
-	public void T20_Connectivity ()
+	public void Connectivity ()
 	{
 		const string cls = "com/telmeria/util/network/connectivity/HSConnectivityManager";
 		var app = new Application ();
@@ -155,7 +155,7 @@ public class UtilityTests {
 	}
 
 	[Fact]
-	public void T21_PluginEventBridge ()
+	public void PluginEventBridge ()
 	{
 		var events = new AppPluginEvents ();
 		HSPluginEventBridge.SetPluginEventsAPI (events);
@@ -187,7 +187,7 @@ public class UtilityTests {
 	}
 
 	[Fact]
-	public void T22_DeviceInformation ()
+	public void DeviceInformation ()
 	{
 		const string cls = "com/telmeria/platform/Device";
 		var device = Sdk<IDevice> (cls);
