@@ -50,11 +50,10 @@ namespace Com.Telmeria
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference reference;
 			// SetHandle sits between the start and finish steps so this peer owns the new local
 			// reference before the constructor call completes; TransferLocalRef makes the peer
 			// release it.
-			reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}

@@ -54,8 +54,7 @@ namespace Com.Telmeria
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference reference;
-			reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}

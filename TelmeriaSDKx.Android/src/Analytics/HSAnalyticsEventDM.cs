@@ -55,10 +55,10 @@ namespace Com.Telmeria.Analytics
 				// InvalidCastException unless the implementation derives from Java.Lang.Object.
 				__args [0] = new JniArgumentValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
 				// The cast to object keeps this a reference check on the class-typed arguments.
-				__args [1] = new JniArgumentValue ((object) userManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) userManager).Handle);
-				__args [2] = new JniArgumentValue ((object) persistentStorage == null ? IntPtr.Zero : ((global::Java.Lang.Object) persistentStorage).Handle);
-				__args [3] = new JniArgumentValue ((object) analyticsManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) analyticsManager).Handle);
-				__args [4] = new JniArgumentValue ((object) hsServices == null ? IntPtr.Zero : ((global::Java.Lang.Object) hsServices).Handle);
+				__args [1] = new JniArgumentValue (userManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) userManager).Handle);
+				__args [2] = new JniArgumentValue (persistentStorage == null ? IntPtr.Zero : ((global::Java.Lang.Object) persistentStorage).Handle);
+				__args [3] = new JniArgumentValue (analyticsManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) analyticsManager).Handle);
+				__args [4] = new JniArgumentValue (hsServices == null ? IntPtr.Zero : ((global::Java.Lang.Object) hsServices).Handle);
 				__args [5] = new JniArgumentValue (httpTransport == null ? IntPtr.Zero : ((global::Java.Lang.Object) httpTransport).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telmeria/platform/Device;Lcom/telmeria/user/UserManager;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/analytics/HSWebchatAnalyticsManager;Lcom/telmeria/concurrency/HSThreadingService;Lcom/telmeria/network/HTTPTransport;)V", GetType (), __args);
 				// The wrapper takes ownership of the new reference, and the local one is released.

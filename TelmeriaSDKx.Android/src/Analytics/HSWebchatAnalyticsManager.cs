@@ -51,7 +51,7 @@ namespace Com.Telmeria.Analytics
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// The cast to object makes the null test a reference comparison.
-				__args [0] = new JniArgumentValue ((object) persistentStorage == null ? IntPtr.Zero : ((global::Java.Lang.Object) persistentStorage).Handle);
+				__args [0] = new JniArgumentValue (persistentStorage == null ? IntPtr.Zero : ((global::Java.Lang.Object) persistentStorage).Handle);
 				// IDevice is an interface, and the explicit cast throws unless the implementation
 				// derives from Java.Lang.Object.
 				__args [1] = new JniArgumentValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);

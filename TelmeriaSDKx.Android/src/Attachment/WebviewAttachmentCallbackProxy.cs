@@ -144,7 +144,7 @@ namespace Com.Telmeria.Attachment
 				__args [0] = new JniArgumentValue (attachmentEventCallback == null ? IntPtr.Zero : ((global::Java.Lang.Object) attachmentEventCallback).Handle);
 				// The cast to object forces a reference comparison and skips any == operator the
 				// class might define.
-				__args [1] = new JniArgumentValue ((object) threadingService == null ? IntPtr.Zero : ((global::Java.Lang.Object) threadingService).Handle);
+				__args [1] = new JniArgumentValue (threadingService == null ? IntPtr.Zero : ((global::Java.Lang.Object) threadingService).Handle);
 				// Passing GetType() gives a managed subclass its own Java peer class, so Java can
 				// reach its overrides.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telmeria/attachment/WebviewAttachmentCallback;Lcom/telmeria/concurrency/HSThreadingService;)V", GetType (), __args);
