@@ -69,19 +69,19 @@ namespace Com.Telmeria.Notification {
 			try {
 				// The four slots must follow the order of the JNI signature string. A null
 				// argument becomes IntPtr.Zero, which Java receives as null.
-				var __dps = stackalloc JniArgumentValue [4];
-				__dps [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__dps [1] = new JniArgumentValue ((device == null) ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
-				__dps [2] = new JniArgumentValue (persistentStorage == null ? IntPtr.Zero : ((global::Java.Lang.Object) persistentStorage).Handle);
-				__dps [3] = new JniArgumentValue (threadingService == null ? IntPtr.Zero : ((global::Java.Lang.Object) threadingService).Handle);
+				var __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((device == null) ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
+				__args [2] = new JniArgumentValue (persistentStorage == null ? IntPtr.Zero : ((global::Java.Lang.Object) persistentStorage).Handle);
+				__args [3] = new JniArgumentValue (threadingService == null ? IntPtr.Zero : ((global::Java.Lang.Object) threadingService).Handle);
 				// Passing GetType() lets a managed subclass get an instance of its own Java
 				// callable wrapper rather than the plain SDK class.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/telmeria/platform/Device;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/concurrency/HSThreadingService;)V", this.GetType (), __dps);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/telmeria/platform/Device;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/concurrency/HSThreadingService;)V", this.GetType (), __args);
 				// The handle must be set before FinishCreateInstance, which for a managed subclass
 				// runs the Java constructor against it. TransferLocalRef hands the returned local
 				// reference to this object, so it must not be deleted elsewhere.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/telmeria/platform/Device;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/concurrency/HSThreadingService;)V", this, __dps);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/telmeria/platform/Device;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/concurrency/HSThreadingService;)V", this, __args);
 			} finally {
 				// The argument array holds only raw handles. These calls keep the managed
 				// wrappers, and so their Java references, alive until the constructor call has

@@ -63,20 +63,20 @@ namespace Com.Telmeria.Notification {
 			try {
 				// The six slots must follow the order of the JNI signature. Any null dependency is
 				// passed to Java as null.
-				var __dps = stackalloc JniArgumentValue [6];
-				__dps [0] = new JniArgumentValue ((device == null) ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
-				__dps [1] = new JniArgumentValue (persistentStorage == null ? IntPtr.Zero : ((global::Java.Lang.Object) persistentStorage).Handle);
-				__dps [2] = new JniArgumentValue (hsThreadingService == null ? IntPtr.Zero : ((global::Java.Lang.Object) hsThreadingService).Handle);
-				__dps [3] = new JniArgumentValue (hsEventProxy == null ? IntPtr.Zero : ((global::Java.Lang.Object) hsEventProxy).Handle);
-				__dps [4] = new JniArgumentValue ((httpTransport == null) ? IntPtr.Zero : ((global::Java.Lang.Object) httpTransport).Handle);
-				__dps [5] = new JniArgumentValue (genericDataManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) genericDataManager).Handle);
+				var __args = stackalloc JniArgumentValue [6];
+				__args [0] = new JniArgumentValue ((device == null) ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
+				__args [1] = new JniArgumentValue (persistentStorage == null ? IntPtr.Zero : ((global::Java.Lang.Object) persistentStorage).Handle);
+				__args [2] = new JniArgumentValue (hsThreadingService == null ? IntPtr.Zero : ((global::Java.Lang.Object) hsThreadingService).Handle);
+				__args [3] = new JniArgumentValue (hsEventProxy == null ? IntPtr.Zero : ((global::Java.Lang.Object) hsEventProxy).Handle);
+				__args [4] = new JniArgumentValue ((httpTransport == null) ? IntPtr.Zero : ((global::Java.Lang.Object) httpTransport).Handle);
+				__args [5] = new JniArgumentValue (genericDataManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) genericDataManager).Handle);
 				// GetType() makes a managed subclass get its own Java callable wrapper instead of
 				// the SDK class.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telmeria/platform/Device;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/concurrency/HSThreadingService;Lcom/telmeria/chat/HSEventProxy;Lcom/telmeria/network/HTTPTransport;Lcom/telmeria/storage/HSGenericDataManager;)V", this.GetType (), __dps);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/telmeria/platform/Device;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/concurrency/HSThreadingService;Lcom/telmeria/chat/HSEventProxy;Lcom/telmeria/network/HTTPTransport;Lcom/telmeria/storage/HSGenericDataManager;)V", this.GetType (), __args);
 				// SetHandle takes over the returned local reference. It has to run before
 				// FinishCreateInstance, which may invoke the Java constructor on this handle.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-				_members.InstanceMethods.FinishCreateInstance ("(Lcom/telmeria/platform/Device;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/concurrency/HSThreadingService;Lcom/telmeria/chat/HSEventProxy;Lcom/telmeria/network/HTTPTransport;Lcom/telmeria/storage/HSGenericDataManager;)V", this, __dps);
+				_members.InstanceMethods.FinishCreateInstance ("(Lcom/telmeria/platform/Device;Lcom/telmeria/storage/HSPersistentStorage;Lcom/telmeria/concurrency/HSThreadingService;Lcom/telmeria/chat/HSEventProxy;Lcom/telmeria/network/HTTPTransport;Lcom/telmeria/storage/HSGenericDataManager;)V", this, __args);
 			} finally {
 				// Only raw handles sit in the argument array, so all six wrappers are kept
 				// reachable until the Java constructor returns.
